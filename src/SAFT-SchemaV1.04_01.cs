@@ -2,6 +2,90 @@ public partial class SAFT04 {
 
     public partial class AuditFileMasterFiles : object, System.ComponentModel.INotifyPropertyChanged {
 
+        private SAFT04.GeneralLedger[] generalLedgers;
+        private SAFT04.Customer[] customers;
+        private SAFT04.Supplier[] suppliers;
+        private SAFT04.Product[] products;
+        private SAFT04.TaxTable taxTable;
+        private System.ComponentModel.PropertyChangedEventHandler masterFilesPropertyChanged;
+
+        [System.Xml.Serialization.XmlElementAttribute("GeneralLedger")]
+        public SAFT04.GeneralLedger[] GeneralLedger {
+            get {
+                return this.generalLedgers;
+            }
+            set {
+                this.generalLedgers = value;
+                this.RaisePropertyChanged("GeneralLedger");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("Customer")]
+        public SAFT04.Customer[] Customer {
+            get {
+                return this.customers;
+            }
+            set {
+                this.customers = value;
+                this.RaisePropertyChanged("Customer");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("Supplier")]
+        public SAFT04.Supplier[] Supplier {
+            get {
+                return this.suppliers;
+            }
+            set {
+                this.suppliers = value;
+                this.RaisePropertyChanged("Supplier");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("Product")]
+        public SAFT04.Product[] Product {
+            get {
+                return this.products;
+            }
+            set {
+                this.products = value;
+                this.RaisePropertyChanged("Product");
+            }
+        }
+
+        public SAFT04.TaxTable TaxTable {
+            get {
+                return this.taxTable;
+            }
+            set {
+                this.taxTable = value;
+                this.RaisePropertyChanged("TaxTable");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+                System.ComponentModel.PropertyChangedEventHandler x;
+                System.ComponentModel.PropertyChangedEventHandler y = this.masterFilesPropertyChanged;
+                do {
+                    x = y;
+                    System.ComponentModel.PropertyChangedEventHandler z = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(x, value)));
+                    y = System.Threading.Interlocked.CompareExchange(ref this.masterFilesPropertyChanged, z, x);
+                } while ((y != x));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+                System.ComponentModel.PropertyChangedEventHandler x;
+                System.ComponentModel.PropertyChangedEventHandler y = this.masterFilesPropertyChanged;
+                do {
+                    x = y;
+                    System.ComponentModel.PropertyChangedEventHandler z = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(x, value)));
+                    y = System.Threading.Interlocked.CompareExchange(ref this.masterFilesPropertyChanged, z, x);
+                } while ((y != x));
+            }
+        }
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
             System.ComponentModel.PropertyChangedEventHandler x = this.masterFilesPropertyChanged;
@@ -602,6 +686,111 @@ public partial class SAFT04 {
             set {
                 this.telephone = value;
                 this.RaisePropertyChanged(Lookup.tLB5IQ2TST(2428));
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+                System.ComponentModel.PropertyChangedEventHandler x;
+                System.ComponentModel.PropertyChangedEventHandler y = this.propertyChangedHandler;
+                do {
+                    x = y;
+                    System.ComponentModel.PropertyChangedEventHandler z = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(x, value)));
+                    y = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, z, x);
+                } while ((y != x));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+                System.ComponentModel.PropertyChangedEventHandler x;
+                System.ComponentModel.PropertyChangedEventHandler y = this.propertyChangedHandler;
+                do {
+                    x = y;
+                    System.ComponentModel.PropertyChangedEventHandler z = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(x, value)));
+                    y = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, z, x);
+                } while ((y != x));
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler x = this.propertyChangedHandler;
+            if ((x != null)) {
+                x(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.04_01")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.04_01", IsNullable=false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class Product : object, System.ComponentModel.INotifyPropertyChanged {
+        private string productCode;
+        private string productDescription;
+        private string productNumberCode;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
+
+        public string ProductCode {
+            get {
+                return this.productCode;
+            }
+            set {
+                this.productCode = value;
+                this.RaisePropertyChanged("ProductCode");
+            }
+        }
+
+        public string ProductDescription {
+            get {
+                return this.productDescription;
+            }
+            set {
+                this.productDescription = value;
+                this.RaisePropertyChanged("ProductDescription");
+            }
+        }
+
+        public string ProductNumberCode {
+            get {
+                return this.productNumberCode;
+            }
+            set {
+                this.productNumberCode = value;
+                this.RaisePropertyChanged("ProductNumberCode");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            add {
+                System.ComponentModel.PropertyChangedEventHandler x;
+                System.ComponentModel.PropertyChangedEventHandler y = this.propertyChangedHandler;
+                do {
+                    x = y;
+                    System.ComponentModel.PropertyChangedEventHandler z = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(x, value)));
+                    y = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, z, x);
+                } while ((y != x));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            remove {
+                System.ComponentModel.PropertyChangedEventHandler x;
+                System.ComponentModel.PropertyChangedEventHandler y = this.propertyChangedHandler;
+                do {
+                    x = y;
+                    System.ComponentModel.PropertyChangedEventHandler z = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(x, value)));
+                    y = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, z, x);
+                } while ((y != x));
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler x = this.propertyChangedHandler;
+            if ((x != null)) {
+                x(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }

@@ -5,6 +5,64 @@ public partial class SAFT03 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.Serializable()]
     public partial class AuditFileMasterFiles : object, System.ComponentModel.INotifyPropertyChanged {
+        private GeneralLedger[] generalLedgers;
+        private Customer[] customers;
+        private Supplier[] suppliers;
+        private Product[] products;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            add {
+                this.propertyChangedHandler += value;
+            }
+            remove {
+                this.propertyChangedHandler -= value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("GeneralLedger")]
+        public GeneralLedger[] GeneralLedger {
+            get {
+                return this.generalLedgers;
+            }
+            set {
+                this.generalLedgers = value;
+                this.RaisePropertyChanged("GeneralLedger");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("Customer")]
+        public Customer[] Customer {
+            get {
+                return this.customers;
+            }
+            set {
+                this.customers = value;
+                this.RaisePropertyChanged("Customer");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("Supplier")]
+        public Supplier[] Supplier {
+            get {
+                return this.suppliers;
+            }
+            set {
+                this.suppliers = value;
+                this.RaisePropertyChanged("Supplier");
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("Product")]
+        public Product[] Product {
+            get {
+                return this.products;
+            }
+            set {
+                this.products = value;
+                this.RaisePropertyChanged("Product");
+            }
+        }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
@@ -120,6 +178,18 @@ public partial class SAFT03 {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01")]
+    public enum GroupingCategory {
+        GR,
+        GA,
+        GM,
+        AR,
+        AA,
+        AM
     }
 
     [System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01")]
@@ -470,6 +540,75 @@ public partial class SAFT03 {
             set {
                 this.telephone = value;
                 this.RaisePropertyChanged("Telephone");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            add {
+                this.propertyChangedHandler += value;
+            }
+            remove {
+                this.propertyChangedHandler -= value;
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01", IsNullable=false)]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.Serializable()]
+    public class Product : object, System.ComponentModel.INotifyPropertyChanged {
+        private string productCode;
+        private string productDescription;
+        private string productNumberCode;
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        public string ProductCode {
+            get {
+                return this.productCode;
+            }
+            set {
+                this.productCode = value;
+                this.RaisePropertyChanged("ProductCode");
+            }
+        }
+
+        public string ProductDescription {
+            get {
+                return this.productDescription;
+            }
+            set {
+                this.productDescription = value;
+                this.RaisePropertyChanged("ProductDescription");
+            }
+        }
+
+        public string ProductNumberCode {
+            get {
+                return this.productNumberCode;
+            }
+            set {
+                this.productNumberCode = value;
+                this.RaisePropertyChanged("ProductNumberCode");
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }

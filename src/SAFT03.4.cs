@@ -91,10 +91,10 @@ public partial class SAFT03 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SettlementAmountSpecified {
             get {
-                return this.dJtUrmytyL;
+                return this.settlementAmountSpecified;
             }
             set {
-                this.dJtUrmytyL = value;
+                this.settlementAmountSpecified = value;
                 this.RaisePropertyChanged("SettlementAmountSpecified");
             }
         }
@@ -128,6 +128,14 @@ public partial class SAFT03 {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01", IncludeInSchema=false)]
+    public enum ItemChoiceType5 {
+        CreditAmount,
+        DebitAmount
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -242,6 +250,22 @@ public partial class SAFT03 {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01")]
+    public class Currency {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01")]
+    public class PaymentMethod {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -551,5 +575,24 @@ public partial class SAFT03 {
                 this.RaisePropertyChanged("MovementEndTime");
             }
         }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01")]
+    public enum MovementType {
+        GR,
+        GT,
+        GA,
+        GC,
+        GD
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01", IncludeInSchema=false)]
+    public enum ItemChoiceType6 {
+        CustomerID,
+        SupplierID
     }
 }

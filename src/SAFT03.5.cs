@@ -220,6 +220,26 @@ public partial class SAFT03
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
         [System.SerializableAttribute()]
+        [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01")]
+        public enum WorkType {
+            CM,
+            CC,
+            FC,
+            FO,
+            NE,
+            OU,
+            OR,
+            PF,
+            DC,
+            RP,
+            RE,
+            CS,
+            LD,
+            RA
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+        [System.SerializableAttribute()]
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.ComponentModel.DesignerCategoryAttribute("code")]
         [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace = "urn:OECD:StandardAuditFile-Tax:PT_1.03_01")]
@@ -302,6 +322,15 @@ public partial class SAFT03
                     propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
                 }
             }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+        [System.SerializableAttribute()]
+        [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01")]
+        public enum WorkStatus {
+            N,
+            A,
+            F
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -500,5 +529,21 @@ public partial class SAFT03
                     this.RaisePropertyChanged("SettlementAmountSpecified");
                 }
             }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01")]
+        public class OrderReferences {
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+        [System.SerializableAttribute()]
+        [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01", IncludeInSchema=false)]
+        public enum ItemChoiceType8 {
+            CreditAmount,
+            DebitAmount
         }
     }

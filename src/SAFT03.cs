@@ -75,6 +75,109 @@ public partial class SAFT03 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01")]
+    public class SourceDocuments : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private SourceDocumentsSalesInvoices salesInvoices;
+        
+        private SourceDocumentsMovementOfGoods movementOfGoods;
+        
+        private SourceDocumentsWorkingDocuments workingDocuments;
+        
+        private SourceDocumentsPayments payments;
+        
+        public SourceDocumentsSalesInvoices SalesInvoices {
+            get {
+                return this.salesInvoices;
+            }
+            set {
+                this.salesInvoices = value;
+                this.RaisePropertyChanged("SalesInvoices");
+            }
+        }
+        
+        public SourceDocumentsMovementOfGoods MovementOfGoods {
+            get {
+                return this.movementOfGoods;
+            }
+            set {
+                this.movementOfGoods = value;
+                this.RaisePropertyChanged("MovementOfGoods");
+            }
+        }
+        
+        public SourceDocumentsWorkingDocuments WorkingDocuments {
+            get {
+                return this.workingDocuments;
+            }
+            set {
+                this.workingDocuments = value;
+                this.RaisePropertyChanged("WorkingDocuments");
+            }
+        }
+        
+        public SourceDocumentsPayments Payments {
+            get {
+                return this.payments;
+            }
+            set {
+                this.payments = value;
+                this.RaisePropertyChanged("Payments");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+		
+		protected void RaisePropertyChanged(string propertyName) {
+			System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+			if ((propertyChanged != null)) {
+				propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+			}
+		}
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01")]
+    public class SourceDocumentsSalesInvoices : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private SourceDocumentsSalesInvoicesInvoice[] invoices;
+        
+        [System.Xml.Serialization.XmlElementAttribute("Invoice")]
+        public SourceDocumentsSalesInvoicesInvoice[] Invoice {
+            get {
+                return this.invoices;
+            }
+            set {
+                this.invoices = value;
+                this.RaisePropertyChanged("Invoice");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+		
+		protected void RaisePropertyChanged(string propertyName) {
+			System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+			if ((propertyChanged != null)) {
+				propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+			}
+		}
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01")]
+    public class GeneralLedgerEntries {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01", IsNullable=false)]
     public class Header : object, System.ComponentModel.INotifyPropertyChanged {
         
@@ -360,6 +463,20 @@ public partial class SAFT03 {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01")]
+    public enum TaxAccountingBasis {
+        C,
+        E,
+        F,
+        I,
+        P,
+        R,
+        S,
+        T
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01")]
@@ -475,6 +592,8 @@ public partial class SAFT03 {
         
         private decimal withholdingAmount;
         
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
+        
         public WithholdingTaxType WithholdingTaxType {
             get {
                 return this.withholdingTaxKind;
@@ -505,6 +624,15 @@ public partial class SAFT03 {
                 this.RaisePropertyChanged("WithholdingTaxDescription");
             }
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01")]
+    public enum WithholdingTaxType {
+        IRS,
+        IRC,
+        IS
     }
 }
 

@@ -10,6 +10,44 @@ public partial class SAFT03 {
     /// <remarks/>
     public partial class SourceDocumentsSalesInvoicesInvoice : System.ComponentModel.INotifyPropertyChanged {
 
+        private string period;
+        
+        private System.DateTime invoiceDate;
+        
+        private InvoiceType invoiceType;
+        
+        private SpecialRegimes specialRegimes;
+        
+        private string sourceId;
+        
+        private string customerId2;
+        
+        private System.DateTime systemEntryDate;
+        
+        private string reference;
+        
+        private string customerId;
+        
+        private ShippingPointStructure shipTo;
+        
+        private ShippingPointStructure shipFrom;
+        
+        private System.DateTime movementEndTime;
+        
+        private bool MNgyl1BYIw;
+        
+        private System.DateTime movementStartTime;
+        
+        private bool cancelled;
+        
+        private SourceDocumentsSalesInvoicesInvoiceLine[] lines;
+        
+        private SourceDocumentsSalesInvoicesInvoiceDocumentTotals documentTotals;
+        
+        private WithholdingTax[] withholdingTaxes;
+        
+        private PropertyChangedEventHandler propertyChanged;
+
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
         public string Period {
@@ -261,5 +299,26 @@ public partial class SAFT03 {
                 handler(this, new PropertyChangedEventArgs(propertyName));
             }
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01")]
+    public enum InvoiceType {
+        FT,
+        FS,
+        FR,
+        ND,
+        NC,
+        VD,
+        TV,
+        TD,
+        AA,
+        DA,
+        RP,
+        RE,
+        CS,
+        LD,
+        RA
     }
 }

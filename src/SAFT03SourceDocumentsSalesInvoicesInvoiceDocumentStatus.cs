@@ -87,4 +87,15 @@ public partial class SAFT03 {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.03_01")]
+    public enum InvoiceStatus {
+        N,
+        S,
+        A,
+        R,
+        F
+    }
 }

@@ -2,6 +2,24 @@ public partial class SAFT04
 {
     public partial class SourceDocumentsSalesInvoicesInvoice : object, System.ComponentModel.INotifyPropertyChanged
     {
+        private System.DateTime invoiceDate;
+        private InvoiceType invoiceType;
+        private SpecialRegimes specialRegimes;
+        private string sourceId;
+        private string eacCode;
+        private System.DateTime systemEntryDate;
+        private string customerId2;
+        private string customerId;
+        private ShippingPointStructure shipTo;
+        private ShippingPointStructure shipFrom;
+        private System.DateTime movementEndTime;
+        private bool isSelfBilled;
+        private System.DateTime movementStartTime;
+        private bool isCancelled;
+        private SourceDocumentsSalesInvoicesInvoiceLine[] lines;
+        private SourceDocumentsSalesInvoicesInvoiceDocumentTotals documentTotals;
+        private WithholdingTax[] withholdingTaxes;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
         public System.DateTime InvoiceDate
         {
@@ -317,6 +335,16 @@ public partial class SAFT04
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.04_01")]
+    public enum SAFTPTSourceBilling
+    {
+        P,
+        I,
+        M
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.04_01")]
@@ -438,6 +466,15 @@ public partial class SAFT04
                 this.RaisePropertyChanged("TaxPointDate");
             }
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.04_01")]
+    public class OrderReferences
+    {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]

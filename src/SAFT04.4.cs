@@ -63,10 +63,10 @@ public partial class SAFT04 {
 
         public string TaxExemptionReason {
             get {
-                return this.qRemuw8bOT;
+                return this.taxExemptionReasonField;
             }
             set {
-                this.qRemuw8bOT = value;
+                this.taxExemptionReasonField = value;
                 this.RaisePropertyChanged("TaxExemptionReason");
             }
         }
@@ -84,10 +84,10 @@ public partial class SAFT04 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SettlementAmountSpecified {
             get {
-                return this.TeimMVAEfd;
+                return this.exemptionReasonIfZeroRate;
             }
             set {
-                this.TeimMVAEfd = value;
+                this.exemptionReasonIfZeroRate = value;
                 this.RaisePropertyChanged("SettlementAmountSpecified");
             }
         }
@@ -197,6 +197,22 @@ public partial class SAFT04 {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.04_01")]
+    public class Currency {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.04_01")]
+    public class PaymentMethod {
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -494,6 +510,17 @@ public partial class SAFT04 {
             }
         }
         }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.04_01")]
+    public enum MovementType {
+        GR,
+        GT,
+        GA,
+        GC,
+        GD
+    }
 }
 
 #pragma warning restore 1591

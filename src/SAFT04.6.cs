@@ -429,6 +429,16 @@ public partial class SAFT04
         }
     }
 
+    [GeneratedCode("xsd", "2.0.50727.3038")]
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true, Namespace = "urn:OECD:StandardAuditFile-Tax:PT_1.04_01")]
+    [XmlRoot(Namespace = "urn:OECD:StandardAuditFile-Tax:PT_1.04_01", IsNullable = false)]
+    public class TaxTableEntry
+    {
+    }
+
     [Serializable, XmlType(AnonymousType=true, Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.04_01"), XmlRoot(Namespace="urn:OECD:StandardAuditFile-Tax:PT_1.04_01", IsNullable=false), GeneratedCode("xsd", "2.0.50727.3038")]
     public enum InvoiceStatus
     {

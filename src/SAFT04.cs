@@ -86,6 +86,129 @@ public partial class SAFT04
         }
     }
 
+    [GeneratedCode("xsd", "2.0.50727.3038")]
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true, Namespace = "urn:OECD:StandardAuditFile-Tax:PT_1.04_01")]
+    public class SourceDocuments : INotifyPropertyChanged
+    {
+        private SourceDocumentsSalesInvoices salesInvoices;
+
+        private SourceDocumentsMovementOfGoods movementOfGoods;
+
+        private SourceDocumentsWorkingDocuments workingDocuments;
+
+        private SourceDocumentsPayments payments;
+
+        public SourceDocumentsSalesInvoices SalesInvoices
+        {
+            get
+            {
+                return this.salesInvoices;
+            }
+            set
+            {
+                this.salesInvoices = value;
+                this.RaisePropertyChanged("SalesInvoices");
+            }
+        }
+
+        public SourceDocumentsMovementOfGoods MovementOfGoods
+        {
+            get
+            {
+                return this.movementOfGoods;
+            }
+            set
+            {
+                this.movementOfGoods = value;
+                this.RaisePropertyChanged("MovementOfGoods");
+            }
+        }
+
+        public SourceDocumentsWorkingDocuments WorkingDocuments
+        {
+            get
+            {
+                return this.workingDocuments;
+            }
+            set
+            {
+                this.workingDocuments = value;
+                this.RaisePropertyChanged("WorkingDocuments");
+            }
+        }
+
+        public SourceDocumentsPayments Payments
+        {
+            get
+            {
+                return this.payments;
+            }
+            set
+            {
+                this.payments = value;
+                this.RaisePropertyChanged("Payments");
+            }
+        }
+
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [GeneratedCode("xsd", "2.0.50727.3038")]
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true, Namespace = "urn:OECD:StandardAuditFile-Tax:PT_1.04_01")]
+    public class SourceDocumentsSalesInvoices : INotifyPropertyChanged
+    {
+        private SourceDocumentsSalesInvoicesInvoice[] invoices;
+
+        [XmlElement("Invoice")]
+        public SourceDocumentsSalesInvoicesInvoice[] Invoice
+        {
+            get
+            {
+                return this.invoices;
+            }
+            set
+            {
+                this.invoices = value;
+                this.RaisePropertyChanged("Invoice");
+            }
+        }
+
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [GeneratedCode("xsd", "2.0.50727.3038")]
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true, Namespace = "urn:OECD:StandardAuditFile-Tax:PT_1.04_01")]
+    public class GeneralLedgerEntries
+    {
+    }
+
     [Serializable()]
     [XmlType(AnonymousType = true, Namespace = "urn:OECD:StandardAuditFile-Tax:PT_1.04_01")]
     [XmlRoot(Namespace = "urn:OECD:StandardAuditFile-Tax:PT_1.04_01", IsNullable = false)]
@@ -442,6 +565,21 @@ public partial class SAFT04
         }
     }
 
+    [GeneratedCode("xsd", "2.0.50727.3038")]
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "urn:OECD:StandardAuditFile-Tax:PT_1.04_01")]
+    public enum TaxAccountingBasis
+    {
+        C,
+        E,
+        F,
+        I,
+        P,
+        R,
+        S,
+        T
+    }
+
     [Serializable()]
     [DesignerCategory("code")]
     [GeneratedCode("xsd", "2.0.50727.3038")]
@@ -582,6 +720,8 @@ public partial class SAFT04
 
         private decimal withholdingTaxAmount;
 
+        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+
         public WithholdingTaxType WithholdingTaxType
         {
             get
@@ -621,5 +761,15 @@ public partial class SAFT04
                 this.RaisePropertyChanged("WithholdingTaxDescription");
             }
         }
+    }
+
+    [GeneratedCode("xsd", "2.0.50727.3038")]
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "urn:OECD:StandardAuditFile-Tax:PT_1.04_01")]
+    public enum WithholdingTaxType
+    {
+        IRS,
+        IRC,
+        IS
     }
 }

@@ -25,11 +25,11 @@ public partial class SAFT04
         {
             get
             {
-                return this.XVck3UGETG;
+                return this.systemIDField;
             }
             set
             {
-                this.XVck3UGETG = value;
+                this.systemIDField = value;
                 this.RaisePropertyChanged("ATDocCodeID");
             }
         }
@@ -43,11 +43,11 @@ public partial class SAFT04
         {
             get
             {
-                return this.D4ykKEBFL2;
+                return this.lineField;
             }
             set
             {
-                this.D4ykKEBFL2 = value;
+                this.lineField = value;
                 this.RaisePropertyChanged("Line");
             }
         }

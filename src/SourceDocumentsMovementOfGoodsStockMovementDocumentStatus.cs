@@ -102,4 +102,16 @@ public partial class SAFT04
         {
         }
     }
+
+    [GeneratedCode("xsd", "2.0.50727.3038")]
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "urn:OECD:StandardAuditFile-Tax:PT_1.04_01")]
+    public enum MovementStatus
+    {
+        N,
+        T,
+        A,
+        F,
+        R
+    }
 }

@@ -244,4 +244,13 @@ public partial class SAFT04
         {
         }
     }
+
+    [GeneratedCode("xsd", "2.0.50727.3038")]
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "urn:OECD:StandardAuditFile-Tax:PT_1.04_01")]
+    public class MovementTax
+    {
+    }
 }

@@ -1,12 +1,12 @@
 using Microsoft.Win32;
-using SAFT03;
+using static SAFT03;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Windows;
 using System.Xml.Serialization;
-using SAFT04;
+using static SAFT04;
 using System.Diagnostics;
 
 namespace JalviTec

@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace JalviTec
+{
+    public partial class App : Application
+    {
+    }
+}
