@@ -93,24 +93,25 @@ namespace JalviTec
         {
             var MyProducts = new SAFT03.AuditFile();
             XmlSerializer SAFTReader = new XmlSerializer(MyProducts.GetType());
-            FileStream readProducts = new FileStream(fullFileName, FileMode.Open, FileAccess.Read, FileShare.Read);
-            MyProducts = (SAFT03.AuditFile)SAFTReader.Deserialize(readProducts);
-            // Imported rows are appended to the existing list, so importing the same file twice
-            // duplicates every product. Each row starts at quantity 0, unit "UN" and category
-            // Mining for the user to correct in the grid.
-            foreach (var product in MyProducts.MasterFiles.Product)
+            using (FileStream readProducts = new FileStream(fullFileName, FileMode.Open, FileAccess.Read, FileShare.Read))
             {
-                this.LinhasStock.Add(new Stock()
+                MyProducts = (SAFT03.AuditFile)SAFTReader.Deserialize(readProducts);
+                // Imported rows are appended to the existing list, so importing the same file twice
+                // duplicates every product. Each row starts at quantity 0, unit "UN" and category
+                // Mining for the user to correct in the grid.
+                foreach (var product in MyProducts.MasterFiles.Product)
                 {
-                    ClosingStockQuantity = 0,
-                    ProductCategory = ProductCategory.Mining,
-                    ProductCode = product.ProductCode,
-                    ProductDescription = product.ProductDescription,
-                    ProductNumberCode = product.ProductNumberCode,
-                    UnitOfMeasure = "UN"
-                });
+                    this.LinhasStock.Add(new Stock()
+                    {
+                        ClosingStockQuantity = 0,
+                        ProductCategory = ProductCategory.Mining,
+                        ProductCode = product.ProductCode,
+                        ProductDescription = product.ProductDescription,
+                        ProductNumberCode = product.ProductNumberCode,
+                        UnitOfMeasure = "UN"
+                    });
+                }
             }
-            readProducts.Close();
             // Resetting ItemsSource to null first makes the grid rebind; assigning the same list
             // again would leave it showing the rows from before the import.
             this.dgLinhas.ItemsSource = null;
@@ -126,21 +127,22 @@ namespace JalviTec
         {
             var MyProducts = new SAFT04.AuditFile();
             XmlSerializer SAFTReader = new XmlSerializer(MyProducts.GetType());
-            FileStream readProducts = new FileStream(fullFileName, FileMode.Open, FileAccess.Read, FileShare.Read);
-            MyProducts = (SAFT04.AuditFile)SAFTReader.Deserialize(readProducts);
-            foreach (var product in MyProducts.MasterFiles.Product)
+            using (FileStream readProducts = new FileStream(fullFileName, FileMode.Open, FileAccess.Read, FileShare.Read))
             {
-                this.LinhasStock.Add(new Stock()
+                MyProducts = (SAFT04.AuditFile)SAFTReader.Deserialize(readProducts);
+                foreach (var product in MyProducts.MasterFiles.Product)
                 {
-                    ClosingStockQuantity = 0,
-                    ProductCategory = ProductCategory.Mining,
-                    ProductCode = product.ProductCode,
-                    ProductDescription = product.ProductDescription,
-                    ProductNumberCode = product.ProductNumberCode,
-                    UnitOfMeasure = "UN"
-                });
+                    this.LinhasStock.Add(new Stock()
+                    {
+                        ClosingStockQuantity = 0,
+                        ProductCategory = ProductCategory.Mining,
+                        ProductCode = product.ProductCode,
+                        ProductDescription = product.ProductDescription,
+                        ProductNumberCode = product.ProductNumberCode,
+                        UnitOfMeasure = "UN"
+                    });
+                }
             }
-            readProducts.Close();
             this.dgLinhas.ItemsSource = null;
             this.dgLinhas.ItemsSource = this.LinhasStock;
             return true;
@@ -181,18 +183,19 @@ namespace JalviTec
         {
             try
             {
-                var fs = new FileStream(((OpenFileDialog)sender).FileName, FileMode.Open, FileAccess.Read,
-                                        FileShare.Read);
-                XmlSerializer ser = new XmlSerializer(typeof(StockFile));
-                FicheiroStocks = (StockFile)ser.Deserialize(fs);
+                using (var fs = new FileStream(((OpenFileDialog)sender).FileName, FileMode.Open, FileAccess.Read,
+                                               FileShare.Read))
+                {
+                    XmlSerializer ser = new XmlSerializer(typeof(StockFile));
+                    FicheiroStocks = (StockFile)ser.Deserialize(fs);
 
-                // A file with no Stock elements deserializes with a null array; the grid still
-                // needs a list to bind and to add rows to.
-                if (FicheiroStocks.Stock != null)
-                    LinhasStock = new List<Stock>(FicheiroStocks.Stock);
-                else
-                    LinhasStock = new List<Stock>();
-                fs.Close();
+                    // A file with no Stock elements deserializes with a null array; the grid still
+                    // needs a list to bind and to add rows to.
+                    if (FicheiroStocks.Stock != null)
+                        LinhasStock = new List<Stock>(FicheiroStocks.Stock);
+                    else
+                        LinhasStock = new List<Stock>();
+                }
 
                 // Rebinding both the header and the grid shows the loaded file; a failure before
                 // this point leaves the previous data on screen.
@@ -210,10 +213,10 @@ namespace JalviTec
             SaveFileDialog guardar_ficheiro = new SaveFileDialog();
             guardar_ficheiro.FileOk += new CancelEventHandler(guardar_ficheiro_stocks);
             // The suggested name combines the tax number and fiscal year, e.g. NIF 500000000 and
-            // year 2014 give InventarioF1650_500000000_2014. A null tax number makes ToString
-            // throw here.
-            guardar_ficheiro.FileName = "InventarioF1650_" + this.FicheiroStocks.StockHeader.TaxRegistrationNumber.ToString()
-                + "_" + this.FicheiroStocks.StockHeader.FiscalYear.ToString();
+            // year 2014 give InventarioF1650_500000000_2014. A missing tax number or year leaves
+            // its part of the name empty.
+            guardar_ficheiro.FileName = "InventarioF1650_" + this.FicheiroStocks.StockHeader.TaxRegistrationNumber
+                + "_" + this.FicheiroStocks.StockHeader.FiscalYear;
             guardar_ficheiro.Filter = "XML files|*.xml";
             guardar_ficheiro.Title = "Save de Stocks File";
             guardar_ficheiro.ShowDialog();
