@@ -50,7 +50,7 @@ namespace JalviTec
         public StockFile FicheiroStocks;
         public List<Stock> LinhasStock;
 
-        #region Métodosws
+        #region Métodos
 
         /// <summary>
         /// The FileOk handler does the import, so it runs only when the user confirms a file.
@@ -58,13 +58,13 @@ namespace JalviTec
         private void Button_Click_3(object sender, RoutedEventArgs e)
         {
             OpenFileDialog abrir_ficheiro = new OpenFileDialog();
-            abrir_ficheiro.FileOk += new CancelEventHandler(abrir_ficheiroEventArgs);
+            abrir_ficheiro.FileOk += new CancelEventHandler(abrir_ficheiro_produtos);
             abrir_ficheiro.Title = "Select file output from InfoFolder V3.0";
             abrir_ficheiro.Filter = "XML files|*.xml";
             abrir_ficheiro.ShowDialog();
         }
 
-        private void abrir_ficheiroEventArgs(object sender, CancelEventArgs e)
+        private void abrir_ficheiro_produtos(object sender, CancelEventArgs e)
         {
             try
             {
