@@ -66,31 +66,31 @@ public partial class SAFT04 {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.ComponentModel.PropertyChangedEventHandler x;
-                System.ComponentModel.PropertyChangedEventHandler y = this.masterFilesPropertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler original;
+                System.ComponentModel.PropertyChangedEventHandler current = this.masterFilesPropertyChanged;
                 do {
-                    x = y;
-                    System.ComponentModel.PropertyChangedEventHandler z = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(x, value)));
-                    y = System.Threading.Interlocked.CompareExchange(ref this.masterFilesPropertyChanged, z, x);
-                } while ((y != x));
+                    original = current;
+                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(original, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.masterFilesPropertyChanged, combined, original);
+                } while ((current != original));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.ComponentModel.PropertyChangedEventHandler x;
-                System.ComponentModel.PropertyChangedEventHandler y = this.masterFilesPropertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler original;
+                System.ComponentModel.PropertyChangedEventHandler current = this.masterFilesPropertyChanged;
                 do {
-                    x = y;
-                    System.ComponentModel.PropertyChangedEventHandler z = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(x, value)));
-                    y = System.Threading.Interlocked.CompareExchange(ref this.masterFilesPropertyChanged, z, x);
-                } while ((y != x));
+                    original = current;
+                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(original, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.masterFilesPropertyChanged, combined, original);
+                } while ((current != original));
             }
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler x = this.masterFilesPropertyChanged;
-            if ((x != null)) {
-                x(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.masterFilesPropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -211,31 +211,31 @@ public partial class SAFT04 {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.ComponentModel.PropertyChangedEventHandler x;
-                System.ComponentModel.PropertyChangedEventHandler y = this.propertyChangedHandler;
+                System.ComponentModel.PropertyChangedEventHandler original;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedHandler;
                 do {
-                    x = y;
-                    System.ComponentModel.PropertyChangedEventHandler z = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(x, value)));
-                    y = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, z, x);
-                } while ((y != x));
+                    original = current;
+                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(original, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, original);
+                } while ((current != original));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.ComponentModel.PropertyChangedEventHandler x;
-                System.ComponentModel.PropertyChangedEventHandler y = this.propertyChangedHandler;
+                System.ComponentModel.PropertyChangedEventHandler original;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedHandler;
                 do {
-                    x = y;
-                    System.ComponentModel.PropertyChangedEventHandler z = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(x, value)));
-                    y = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, z, x);
-                } while ((y != x));
+                    original = current;
+                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(original, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, original);
+                } while ((current != original));
             }
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler x = this.propertyChangedHandler;
-            if ((x != null)) {
-                x(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -410,31 +410,31 @@ public partial class SAFT04 {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.ComponentModel.PropertyChangedEventHandler x;
-                System.ComponentModel.PropertyChangedEventHandler y = this.propertyChangedHandler;
+                System.ComponentModel.PropertyChangedEventHandler original;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedHandler;
                 do {
-                    x = y;
-                    System.ComponentModel.PropertyChangedEventHandler z = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(x, value)));
-                    y = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, z, x);
-                } while ((y != x));
+                    original = current;
+                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(original, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, original);
+                } while ((current != original));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.ComponentModel.PropertyChangedEventHandler x;
-                System.ComponentModel.PropertyChangedEventHandler y = this.propertyChangedHandler;
+                System.ComponentModel.PropertyChangedEventHandler original;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedHandler;
                 do {
-                    x = y;
-                    System.ComponentModel.PropertyChangedEventHandler z = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(x, value)));
-                    y = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, z, x);
-                } while ((y != x));
+                    original = current;
+                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(original, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, original);
+                } while ((current != original));
             }
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler x = this.propertyChangedHandler;
-            if ((x != null)) {
-                x(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -542,31 +542,31 @@ public partial class SAFT04 {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.ComponentModel.PropertyChangedEventHandler x;
-                System.ComponentModel.PropertyChangedEventHandler y = this.propertyChangedHandler;
+                System.ComponentModel.PropertyChangedEventHandler original;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedHandler;
                 do {
-                    x = y;
-                    System.ComponentModel.PropertyChangedEventHandler z = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(x, value)));
-                    y = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, z, x);
-                } while ((y != x));
+                    original = current;
+                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(original, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, original);
+                } while ((current != original));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.ComponentModel.PropertyChangedEventHandler x;
-                System.ComponentModel.PropertyChangedEventHandler y = this.propertyChangedHandler;
+                System.ComponentModel.PropertyChangedEventHandler original;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedHandler;
                 do {
-                    x = y;
-                    System.ComponentModel.PropertyChangedEventHandler z = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(x, value)));
-                    y = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, z, x);
-                } while ((y != x));
+                    original = current;
+                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(original, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, original);
+                } while ((current != original));
             }
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler x = this.propertyChangedHandler;
-            if ((x != null)) {
-                x(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -692,31 +692,31 @@ public partial class SAFT04 {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.ComponentModel.PropertyChangedEventHandler x;
-                System.ComponentModel.PropertyChangedEventHandler y = this.propertyChangedHandler;
+                System.ComponentModel.PropertyChangedEventHandler original;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedHandler;
                 do {
-                    x = y;
-                    System.ComponentModel.PropertyChangedEventHandler z = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(x, value)));
-                    y = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, z, x);
-                } while ((y != x));
+                    original = current;
+                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(original, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, original);
+                } while ((current != original));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.ComponentModel.PropertyChangedEventHandler x;
-                System.ComponentModel.PropertyChangedEventHandler y = this.propertyChangedHandler;
+                System.ComponentModel.PropertyChangedEventHandler original;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedHandler;
                 do {
-                    x = y;
-                    System.ComponentModel.PropertyChangedEventHandler z = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(x, value)));
-                    y = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, z, x);
-                } while ((y != x));
+                    original = current;
+                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(original, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, original);
+                } while ((current != original));
             }
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler x = this.propertyChangedHandler;
-            if ((x != null)) {
-                x(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -766,31 +766,31 @@ public partial class SAFT04 {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                System.ComponentModel.PropertyChangedEventHandler x;
-                System.ComponentModel.PropertyChangedEventHandler y = this.propertyChangedHandler;
+                System.ComponentModel.PropertyChangedEventHandler original;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedHandler;
                 do {
-                    x = y;
-                    System.ComponentModel.PropertyChangedEventHandler z = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(x, value)));
-                    y = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, z, x);
-                } while ((y != x));
+                    original = current;
+                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(original, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, original);
+                } while ((current != original));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                System.ComponentModel.PropertyChangedEventHandler x;
-                System.ComponentModel.PropertyChangedEventHandler y = this.propertyChangedHandler;
+                System.ComponentModel.PropertyChangedEventHandler original;
+                System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedHandler;
                 do {
-                    x = y;
-                    System.ComponentModel.PropertyChangedEventHandler z = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(x, value)));
-                    y = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, z, x);
-                } while ((y != x));
+                    original = current;
+                    System.ComponentModel.PropertyChangedEventHandler combined = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(original, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, combined, original);
+                } while ((current != original));
             }
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler x = this.propertyChangedHandler;
-            if ((x != null)) {
-                x(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
