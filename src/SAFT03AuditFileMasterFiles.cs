@@ -458,7 +458,7 @@ public partial class SAFT03 {
         private string telephone;
         private string faxNumber;
         private string emailAddress;
-        private string spareTextField3;
+        private string website;
         private string selfBillingIndicator;
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
 

@@ -20,11 +20,11 @@ public partial class SAFT03 {
         
         private string sourceId;
         
-        private string customerId2;
+        private string eacCode;
         
         private System.DateTime systemEntryDate;
         
-        private string reference;
+        private string transactionId;
         
         private string customerId;
         
@@ -34,11 +34,11 @@ public partial class SAFT03 {
         
         private System.DateTime movementEndTime;
         
-        private bool MNgyl1BYIw;
+        private bool movementEndTimeSpecified;
         
         private System.DateTime movementStartTime;
         
-        private bool cancelled;
+        private bool movementStartTimeSpecified;
         
         private SourceDocumentsSalesInvoicesInvoiceLine[] lines;
         
@@ -112,10 +112,10 @@ public partial class SAFT03 {
         /// <remarks/>
         public string EACCode {
             get {
-                return this.customerId2;
+                return this.eacCode;
             }
             set {
-                this.customerId2 = value;
+                this.eacCode = value;
                 this.RaisePropertyChanged(Lookup.tLB5IQ2TST(5282));
             }
         }
@@ -134,10 +134,10 @@ public partial class SAFT03 {
         /// <remarks/>
         public string TransactionID {
             get {
-                return this.reference;
+                return this.transactionId;
             }
             set {
-                this.reference = value;
+                this.transactionId = value;
                 this.RaisePropertyChanged(Lookup.tLB5IQ2TST(4664));
             }
         }
@@ -192,10 +192,10 @@ public partial class SAFT03 {
             // Set this to true whenever MovementEndTime is assigned, otherwise the value never
             // reaches the file.
             get {
-                return this.MNgyl1BYIw;
+                return this.movementEndTimeSpecified;
             }
             set {
-                this.MNgyl1BYIw = value;
+                this.movementEndTimeSpecified = value;
                 this.RaisePropertyChanged(Lookup.tLB5IQ2TST(5370));
             }
         }
@@ -215,10 +215,10 @@ public partial class SAFT03 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool MovementStartTimeSpecified {
             get {
-                return this.cancelled;
+                return this.movementStartTimeSpecified;
             }
             set {
-                this.cancelled = value;
+                this.movementStartTimeSpecified = value;
                 this.RaisePropertyChanged(Lookup.tLB5IQ2TST(5460));
             }
         }

@@ -73,10 +73,10 @@ public partial class SAFT04 {
 
         public decimal SettlementAmount {
             get {
-                return this.extraAmount;
+                return this.settlementAmount;
             }
             set {
-                this.extraAmount = value;
+                this.settlementAmount = value;
                 this.RaisePropertyChanged("SettlementAmount");
             }
         }
@@ -84,10 +84,10 @@ public partial class SAFT04 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool SettlementAmountSpecified {
             get {
-                return this.exemptionReasonIfZeroRate;
+                return this.settlementAmountSpecified;
             }
             set {
-                this.exemptionReasonIfZeroRate = value;
+                this.settlementAmountSpecified = value;
                 this.RaisePropertyChanged("SettlementAmountSpecified");
             }
         }
@@ -315,7 +315,7 @@ public partial class SAFT04 {
 
         private System.DateTime movementStart;
 
-        private string systemIDField;
+        private string docCodeId;
 
         private SourceDocumentsMovementOfGoodsStockMovementLine[] lineField;
 

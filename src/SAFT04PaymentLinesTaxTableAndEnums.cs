@@ -136,11 +136,11 @@ public partial class SAFT04
         {
             get
             {
-                return this.debitAmount;
+                return this.settlementAmount;
             }
             set
             {
-                this.debitAmount = value;
+                this.settlementAmount = value;
                 this.RaisePropertyChanged("SettlementAmount");
             }
         }
@@ -150,11 +150,11 @@ public partial class SAFT04
         {
             get
             {
-                return this.creditFlag;
+                return this.settlementAmountSpecified;
             }
             set
             {
-                this.creditFlag = value;
+                this.settlementAmountSpecified = value;
                 this.RaisePropertyChanged("SettlementAmountSpecified");
             }
         }
@@ -204,11 +204,11 @@ public partial class SAFT04
         {
             get
             {
-                return this.description;
+                return this.taxExemptionReason;
             }
             set
             {
-                this.description = value;
+                this.taxExemptionReason = value;
                 this.RaisePropertyChanged("TaxExemptionReason");
             }
         }

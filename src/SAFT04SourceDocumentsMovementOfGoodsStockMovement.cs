@@ -25,11 +25,11 @@ public partial class SAFT04
         {
             get
             {
-                return this.systemIDField;
+                return this.docCodeId;
             }
             set
             {
-                this.systemIDField = value;
+                this.docCodeId = value;
                 this.RaisePropertyChanged("ATDocCodeID");
             }
         }

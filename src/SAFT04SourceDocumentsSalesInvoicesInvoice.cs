@@ -8,14 +8,14 @@ public partial class SAFT04
         private string sourceId;
         private string eacCode;
         private System.DateTime systemEntryDate;
-        private string customerId2;
+        private string transactionId;
         private string customerId;
         private ShippingPointStructure shipTo;
         private ShippingPointStructure shipFrom;
         private System.DateTime movementEndTime;
-        private bool isSelfBilled;
+        private bool movementEndTimeSpecified;
         private System.DateTime movementStartTime;
-        private bool isCancelled;
+        private bool movementStartTimeSpecified;
         private SourceDocumentsSalesInvoicesInvoiceLine[] lines;
         private SourceDocumentsSalesInvoicesInvoiceDocumentTotals documentTotals;
         private WithholdingTax[] withholdingTaxes;
@@ -97,11 +97,11 @@ public partial class SAFT04
         {
             get
             {
-                return this.customerId2;
+                return this.transactionId;
             }
             set
             {
-                this.customerId2 = value;
+                this.transactionId = value;
                 this.RaisePropertyChanged("TransactionID");
             }
         }
@@ -158,11 +158,11 @@ public partial class SAFT04
         {
             get
             {
-                return this.isSelfBilled;
+                return this.movementEndTimeSpecified;
             }
             set
             {
-                this.isSelfBilled = value;
+                this.movementEndTimeSpecified = value;
                 this.RaisePropertyChanged("MovementEndTimeSpecified");
             }
         }
@@ -183,11 +183,11 @@ public partial class SAFT04
         {
             get
             {
-                return this.isCancelled;
+                return this.movementStartTimeSpecified;
             }
             set
             {
-                this.isCancelled = value;
+                this.movementStartTimeSpecified = value;
                 this.RaisePropertyChanged("MovementStartTimeSpecified");
             }
         }
@@ -364,8 +364,8 @@ public partial class SAFT04
         private ItemChoiceType5 itemChoice;
         private Tax tax;
         private string taxExemptionReasonField;
-        private decimal extraAmount;
-        private bool exemptionReasonIfZeroRate;
+        private decimal settlementAmount;
+        private bool settlementAmountSpecified;
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
         [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger")]
         public string LineNumber

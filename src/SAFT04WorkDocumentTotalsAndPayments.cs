@@ -623,9 +623,9 @@ public partial class SAFT04 {
         
         private SourceDocumentsPaymentsPaymentLineSourceDocumentID[] sourceDocumentIds;
         
-        private decimal debitAmount;
+        private decimal settlementAmount;
         
-        private bool creditFlag;
+        private bool settlementAmountSpecified;
         
         private decimal item;
         
@@ -633,7 +633,7 @@ public partial class SAFT04 {
         
         private PaymentTax tax;
         
-        private string description;
+        private string taxExemptionReason;
         
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
     }
